@@ -139,9 +139,7 @@ namespace Utils.Pcl.Methods
             {
                 return ByteToMByteString(bytes);
             }
-            // This is integer division, so 1024..2047 bytes give 1 and fall through, for example
-            // 2047 gives "2047B" and 2048 gives "2.000KB".
-            if (bytes / 1024 > 1)
+            if (bytes / 1024D > 1)
             {
                 return ByteToKByteString(bytes);
             }

@@ -49,8 +49,8 @@ namespace Utils.Pcl.Tests
         }
 
         [Theory]
-        [InlineData(1023L, "1023B")]
         [InlineData(1024L, "1024B")]
+        [InlineData(1536L, "1.500KB")]
         [InlineData(1048576L, "1024.000KB")]
         [InlineData(3L << 19, "1.500MB")]
         [InlineData(3L << 29, "1.500GB")]
