@@ -1,5 +1,3 @@
-using Utils.Pcl;
-
 namespace Utils.Pcl.Methods
 {
     /// <summary>
